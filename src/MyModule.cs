@@ -37,7 +37,7 @@ namespace Modules1
             // There is one shared instance per container. Resolving it here builds it during
             // module load, so MyService's constructor runs now.
             container.RegisterType<IService, MyService>(new ContainerControlledLifetimeManager());
-            var c = container.Resolve<IService>();
+            container.Resolve<IService>();
         }
     }
 }
