@@ -7,7 +7,7 @@ namespace Modules1.Service {
         /// from the container.
         /// </summary>
         public MyService(Application app) {
-            var a = app.Host.Source.AbsoluteUri.Trim();
+            var address = app.Host.Source.AbsoluteUri.Trim();
         }
     }
 }
